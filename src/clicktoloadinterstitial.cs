@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Shows the interstitial ad when this object's collider is clicked.
+/// </summary>
+public class clicktoloadinterstitial : MonoBehaviour {
+
+	private AdmobVNTIS_Interstitial x;
+
+	// Use this for initialization
+	void Start () {
+		// GameObject.Find sees only active objects, so AdmobVNTISInterstitialObject must be active
+		// here.
+		x = (AdmobVNTIS_Interstitial)GameObject.Find("AdmobVNTISInterstitialObject").GetComponent("AdmobVNTIS_Interstitial"); // get a reference to AdmobVNTIS_Interstitial: must be placed in Start()
+	}
+	
+	void OnMouseDown() {
+		x.showInterstitial();
+	}
+}
