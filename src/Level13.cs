@@ -6,7 +6,7 @@ public class Level13 : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if (Settings.zvezdeLP1>0) {
+		if (Settings.zvezdeLP1>24) {
 			transform.renderer.material = mat1;
 		} else {
 			transform.renderer.material = mat2;
