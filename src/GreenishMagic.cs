@@ -21,5 +21,5 @@ public class GreenishMagic : MonoBehaviour {
 		Lopta.ToRotate = true;
 		// The wait uses scaled time, so it is held back while the game is paused.
 		yield return new WaitForSeconds(0.5f);
-		lvlFinish = true;}
+		BluishMagic.lvlFinish = true;}
 }
