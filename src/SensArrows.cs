@@ -17,30 +17,30 @@ public class SensArrows : MonoBehaviour {
 		// these four stops.
 		if (Settings.speedArrows == 7){
 			transform.position = new Vector3(3.5f,-0.72f,-3f);
-			PlayerPrefs.SetInt("ArrSens", 5);
+			PlayerPrefs.SetInt("ArrSens", 7);
 			
 		}
 		if (Settings.speedArrows == 14){
 			transform.position = new Vector3(4.3f,-0.72f,-3f);
-			PlayerPrefs.SetInt("ArrSens", 10);
+			PlayerPrefs.SetInt("ArrSens", 14);
 		}
 		if (Settings.speedArrows == 28){
 			transform.position = new Vector3(5.1f,-0.72f,-3f);
-			PlayerPrefs.SetInt("ArrSens", 20);
+			PlayerPrefs.SetInt("ArrSens", 28);
 		}
 		if (Settings.speedArrows == 56){
 			transform.position = new Vector3(5.9f,-0.72f,-3f);
-			PlayerPrefs.SetInt("ArrSens", 40);
+			PlayerPrefs.SetInt("ArrSens", 56);
 		}
 	}
 	void OnMouseDown (){
-		if(Settings.speedArrows == 50){
+		if(Settings.speedArrows == 56){
 			transform.position = transform.position - new Vector3(2.298241f,0,0);
-			Settings.speedArrows = 5;
+			Settings.speedArrows = 7;
 		}
 		else{
 			transform.position = transform.position	+ new Vector3(0.76608f,0,0);
-			Settings.speedArrows += 5;
+			Settings.speedArrows *= 2;
 		}
 	}
 }

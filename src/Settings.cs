@@ -54,9 +54,8 @@ public class Settings : MonoBehaviour {
 		timesc23 = PlayerPrefs.GetInt("timesc23");
 		timesc24 = PlayerPrefs.GetInt("timesc24");
 		
-		// This fallback is 15, while the field's initial value is 14.
 		if(speedArrows == 0)
-			speedArrows = 15;
+			speedArrows = 14;
 		if(speedAccelometar == 0)
 			speedAccelometar = 50;
 		if(speedKeyboard == 0)
