@@ -35,9 +35,7 @@ namespace UnityEngine {
 			GUI.shown.Clear ();
 			SendAll ("OnGUI");
 			GUI.click = null;
-			Input.escape = false;
-			Input.touches = new Touch[0];
-			Input.scrollWheel = 0;
+			EndFrameInput ();
 			if (Application.levelToLoad != null) Load ();
 		}
 
@@ -96,10 +94,8 @@ namespace UnityEngine {
 			Time.timeScale = 1;
 			Time.deltaTime = 0;
 			Input.held.Clear ();
-			Input.escape = false;
 			Input.acceleration = Vector3.zero;
-			Input.touches = new Touch[0];
-			Input.scrollWheel = 0;
+			EndFrameInput ();
 			GUI.shown.Clear ();
 			GUI.click = null;
 			PlayerPrefs.DeleteAll ();
@@ -107,6 +103,15 @@ namespace UnityEngine {
 			Screen.width = 0;
 			Screen.height = 0;
 			Screen.sleepTimeout = 0;
+		}
+
+		/// <summary>
+		/// Escape, touches and the scroll wheel last one frame.
+		/// </summary>
+		private static void EndFrameInput () {
+			Input.escape = false;
+			Input.touches = new Touch[0];
+			Input.scrollWheel = 0;
 		}
 
 		internal static void StartCoroutine (MonoBehaviour owner, IEnumerator steps) {
