@@ -15,7 +15,7 @@ public class LevelTests : Play {
 	/// <summary>
 	/// The objects of a level scene: settings, the overlays, the timer, the goal and the ball.
 	/// </summary>
-	private GameObject Level () {
+	private void Level () {
 		Add<Settings> ("Settings");
 		Add<PauseMenu> ("PauseMenu");
 		Add<RenderInPlay> ("InPlay").gameObject.AddComponent<Timer> ();
@@ -26,7 +26,6 @@ public class LevelTests : Play {
 		ball.AddComponent<Rigidbody> ();
 		ball.AddComponent<AudioSource> ();
 		ball.AddComponent<Lopta> ();
-		return ball;
 	}
 
 	private Vector3 Velocity () {
