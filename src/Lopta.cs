@@ -409,16 +409,16 @@ public class Lopta : MonoBehaviour {
 	/// </summary>
 	IEnumerator OnCollisionEnter(Collision col){
 		
-		// The animated flag is set only after the waits, so another lever hit during those 2.2
-		// seconds passes this check again.
+		// The animated flag is set before the waits, so another lever hit during those 2.2
+		// seconds does not start the lever and the door again.
 		if(col.gameObject.name.Contains("Poluga_Palica") && animated == false){
+			animated = true;
 			Poluga_Palica.animation.Play("Poluga");  //animation when you touch the lever the door opens
 			yield return new WaitForSeconds(0.2f);
 			audio.PlayOneShot(sound4);
 			Vrata.animation.Play();                       
 			yield return new WaitForSeconds(2);
 			SmoothFollow.height = 8;
-			animated = true;
 			
 		}
 		

@@ -35,9 +35,9 @@ public class SensAcce : MonoBehaviour {
 		
 	}
 	void OnMouseDown (){
-		// Going past 70 wraps to 10. The backward step of about 2.298 is three forward steps of
-		// 0.766.
-		if(Settings.speedAccelometar == 70){
+		// A step that would go past 70 wraps to 10. The backward step of about 2.298 is three
+		// forward steps of 0.766.
+		if(Settings.speedAccelometar > 50){
 			transform.position = transform.position - new Vector3(2.298241f,0,0);
 			Settings.speedAccelometar = 10;
 		}
