@@ -7,11 +7,9 @@ using UnityEngine;
 public class Left : MonoBehaviour {
 	private GameObject loptica;
 	private bool move;
-	private Vector3 temp;
 	
 	void Start () {
 		loptica = GameObject.Find ("Lopta");
-		temp = transform.position;
 		
 		if(Settings.divided){
 			// When divided is set, this sits at x 3.65, next to Right at 4.1. Otherwise it sits at

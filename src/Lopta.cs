@@ -27,8 +27,6 @@ public class Lopta : MonoBehaviour {
 	public AudioClip sound4;
 	public AudioClip sound5;
 	
-	public static int temp;//Level time
-	
 	void Start () {
 		
 		Screen.sleepTimeout = SleepTimeout.NeverSleep; //No sleep on device
@@ -103,9 +101,6 @@ public class Lopta : MonoBehaviour {
 		// beats the stored one. A stored value of 0 means no record, so the first finish is always
 		// saved.
 		if(BluishMagic.lvlFinish == true){
-			
-			// Keeps the finish time in temp.
-			temp = Timer.sec;
 			
 			// Each block changes only the slot that matches lvl. The PlayerPrefs key "timesc"+lvl
 			// must match the names that Settings.Update reads back.

@@ -7,11 +7,9 @@ using UnityEngine;
 public class Right : MonoBehaviour {
 	private GameObject loptica;
 	private bool move;
-	private Vector3 temp;
 	
 	void Start () {
 		loptica = GameObject.Find ("Lopta");
-		temp = transform.position;
 		
 		if(Settings.divided){ //Left and right arrows are closer together
 			// This pairs with Left's position. Keep the two in step so the arrows neither overlap
