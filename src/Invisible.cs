@@ -6,11 +6,11 @@ using UnityEngine;
 /// </summary>
 public class Invisible : MonoBehaviour {
 
-	private Vector3 temp;
+	private Vector3 startPosition;
 	
 	void Start () {
 	
-		temp = transform.position;
+		startPosition = transform.position;
 	}
 	
 	// Update is called once per frame
@@ -19,7 +19,7 @@ public class Invisible : MonoBehaviour {
 	// The second block runs after the first, so when both conditions hold, the off-screen position
 	// wins.
 	if(Time.timeScale == 1f || BluishMagic.lvlFinish == false){
-	transform.position = temp;
+	transform.position = startPosition;
 	}
 	
 	if(Time.timeScale == 0f || BluishMagic.lvlFinish == true || Settings.arrows == false){ //the arrows should disapear when the level finishes, the pause menu turns up or they are turned off

@@ -6,25 +6,25 @@ using UnityEngine;
 /// </summary>
 public class NoMove : MonoBehaviour {
 
-	int tmp1;
-	int tmp2;
-	int tmp3;
+	int savedAccelometar;
+	int savedArrows;
+	int savedKeyboard;
 	
 	
 	
 	void Start () {
-		tmp1 = Settings.speedAccelometar;
-		tmp2 = Settings.speedArrows;
-		tmp3 = Settings.speedKeyboard;
+		savedAccelometar = Settings.speedAccelometar;
+		savedArrows = Settings.speedArrows;
+		savedKeyboard = Settings.speedKeyboard;
 	}
 	/// <summary>
 	/// Saves the current speeds first, so that the release restores the values in use right before
 	/// the press.
 	/// </summary>
 	void OnMouseDown () {
-		tmp1 = Settings.speedAccelometar;
-		tmp2 = Settings.speedArrows;
-		tmp3 = Settings.speedKeyboard;
+		savedAccelometar = Settings.speedAccelometar;
+		savedArrows = Settings.speedArrows;
+		savedKeyboard = Settings.speedKeyboard;
 		
 		Settings.speedAccelometar = 1;
 		Settings.speedArrows = 1;
@@ -32,8 +32,8 @@ public class NoMove : MonoBehaviour {
 	}
 	
 	void OnMouseUp () {
-		Settings.speedAccelometar = tmp1;
-		Settings.speedArrows = tmp2;
-		Settings.speedKeyboard = tmp3;
+		Settings.speedAccelometar = savedAccelometar;
+		Settings.speedArrows = savedArrows;
+		Settings.speedKeyboard = savedKeyboard;
 	}
 }

@@ -5,16 +5,16 @@ using UnityEngine;
 /// </summary>
 public class clickToShowBanner : MonoBehaviour {
 	
-	private AdmobVNTIS x;
+	private AdmobVNTIS admob;
 	
 	// Use this for initialization
 	void Start () {
 		// GameObject.Find sees only active objects, so AdmobVNTISObject must be active here.
-		x = (AdmobVNTIS)GameObject.Find("AdmobVNTISObject").GetComponent("AdmobVNTIS"); // get a reference to AdmobVNTIS: must be placed in Start()
+		admob = (AdmobVNTIS)GameObject.Find("AdmobVNTISObject").GetComponent("AdmobVNTIS"); // get a reference to AdmobVNTIS: must be placed in Start()
 	}
 	
 	void OnMouseDown() {
-		x.showBanner();
+		admob.showBanner();
 		guiText.text = (0.3*Screen.width)+" "+(0.3*Screen.height);
 	}
 }

@@ -2,11 +2,11 @@ using UnityEngine;
 
 public class clickToShowRules : MonoBehaviour {
 	
-	private AdmobVNTIS x;
+	private AdmobVNTIS admob;
 	
 	// Use this for initialization
 	void Start () {
-		x = (AdmobVNTIS)GameObject.Find("AdmobVNTISObject").GetComponent("AdmobVNTIS"); // get a reference to AdmobVNTIS: must be placed in Start()
+		admob = (AdmobVNTIS)GameObject.Find("AdmobVNTISObject").GetComponent("AdmobVNTIS"); // get a reference to AdmobVNTIS: must be placed in Start()
 	}
 	
 	/// <summary>
@@ -15,6 +15,6 @@ public class clickToShowRules : MonoBehaviour {
 	void OnMouseDown() {
 		AdmobVNTIS.Rules[] rules = {AdmobVNTIS.Rules.ALIGN_PARENT_LEFT, AdmobVNTIS.Rules.CENTER_VERTICAL};
 		// The count argument must equal the rules array length, here 2.
-		x.setRules(rules,2);
+		admob.setRules(rules,2);
 	}
 }

@@ -5,16 +5,16 @@ using UnityEngine;
 /// </summary>
 public class clicktoloadinterstitial : MonoBehaviour {
 
-	private AdmobVNTIS_Interstitial x;
+	private AdmobVNTIS_Interstitial interstitial;
 
 	// Use this for initialization
 	void Start () {
 		// GameObject.Find sees only active objects, so AdmobVNTISInterstitialObject must be active
 		// here.
-		x = (AdmobVNTIS_Interstitial)GameObject.Find("AdmobVNTISInterstitialObject").GetComponent("AdmobVNTIS_Interstitial"); // get a reference to AdmobVNTIS_Interstitial: must be placed in Start()
+		interstitial = (AdmobVNTIS_Interstitial)GameObject.Find("AdmobVNTISInterstitialObject").GetComponent("AdmobVNTIS_Interstitial"); // get a reference to AdmobVNTIS_Interstitial: must be placed in Start()
 	}
 	
 	void OnMouseDown() {
-		x.showInterstitial();
+		interstitial.showInterstitial();
 	}
 }
