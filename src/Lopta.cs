@@ -42,7 +42,7 @@ public class Lopta : MonoBehaviour {
 		PauseMenu.render = false;
 		
 		// Zeroes the ball's velocity at the start of the level.
-		rigidbody.velocity = new Vector3 (0,0,0);
+		rigidbody.velocity = Vector3.zero;
 		
 	}
 	
